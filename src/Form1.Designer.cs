@@ -28,11 +28,35 @@ namespace Seminar
         /// </summary>
         private void InitializeComponent()
         {
+            this.buttonOpen = new System.Windows.Forms.Button();
+            this.buttonSave = new System.Windows.Forms.Button();
             this.panelAlgorithm1 = new Seminar.panelAlgorithm();
             this.controlRoulleteWheel1 = new Seminar.ControlRoulleteWheel();
             this.controlGenotype1 = new Seminar.controlGenotype();
             this.tabControlGenotypes = new System.Windows.Forms.TabControl();
+            this.openFileDialogConfiguration = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialogConfiguration = new System.Windows.Forms.SaveFileDialog();
             this.SuspendLayout();
+            // 
+            // buttonOpen
+            // 
+            this.buttonOpen.Location = new System.Drawing.Point(12, 12);
+            this.buttonOpen.Name = "buttonOpen";
+            this.buttonOpen.Size = new System.Drawing.Size(75, 23);
+            this.buttonOpen.TabIndex = 0;
+            this.buttonOpen.Text = "Open...";
+            this.buttonOpen.UseVisualStyleBackColor = true;
+            this.buttonOpen.Click += new System.EventHandler(this.buttonOpen_Click);
+            // 
+            // buttonSave
+            // 
+            this.buttonSave.Location = new System.Drawing.Point(93, 12);
+            this.buttonSave.Name = "buttonSave";
+            this.buttonSave.Size = new System.Drawing.Size(75, 23);
+            this.buttonSave.TabIndex = 1;
+            this.buttonSave.Text = "Save...";
+            this.buttonSave.UseVisualStyleBackColor = true;
+            this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
             // 
             // panelAlgorithm1
             // 
@@ -68,6 +92,15 @@ namespace Seminar
             this.tabControlGenotypes.Size = new System.Drawing.Size(470, 626);
             this.tabControlGenotypes.TabIndex = 6;
             // 
+            // openFileDialogConfiguration
+            // 
+            this.openFileDialogConfiguration.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
+            // 
+            // saveFileDialogConfiguration
+            // 
+            this.saveFileDialogConfiguration.DefaultExt = "xml";
+            this.saveFileDialogConfiguration.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -77,6 +110,8 @@ namespace Seminar
             this.Controls.Add(this.controlGenotype1);
             this.Controls.Add(this.controlRoulleteWheel1);
             this.Controls.Add(this.panelAlgorithm1);
+            this.Controls.Add(this.buttonSave);
+            this.Controls.Add(this.buttonOpen);
             this.Name = "Form1";
             this.Text = "Seminar";
             this.ResumeLayout(false);
@@ -85,9 +120,13 @@ namespace Seminar
 
         #endregion
 
+        private System.Windows.Forms.Button buttonOpen;
+        private System.Windows.Forms.Button buttonSave;
         private Seminar.panelAlgorithm panelAlgorithm1;
         private Seminar.ControlRoulleteWheel controlRoulleteWheel1;
         private Seminar.controlGenotype controlGenotype1;
         private System.Windows.Forms.TabControl tabControlGenotypes;
+        private System.Windows.Forms.OpenFileDialog openFileDialogConfiguration;
+        private System.Windows.Forms.SaveFileDialog saveFileDialogConfiguration;
     }
 }

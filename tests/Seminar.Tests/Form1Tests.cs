@@ -1,5 +1,7 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using Xunit;
 
 namespace Seminar.Tests
@@ -56,6 +58,65 @@ namespace Seminar.Tests
                 Assert.IsType<ControlTree>(tabs.TabPages[1].Controls[0]);
                 Assert.Equal("20", Find<TextBox>(tabs.TabPages[0], "textBoxSize").Text);
                 Assert.Equal("30", Find<TextBox>(tabs.TabPages[2], "textBoxSize").Text);
+            }
+        }
+
+        const string Configuration =
+            "<Parameters>" +
+            "<Algorithm><RouletteWheel><Entry key=\"crxprob\">0.8</Entry><Entry key=\"selpressure\">4</Entry></RouletteWheel></Algorithm>" +
+            "<Genotype>" +
+            "<BitString><Entry key=\"size\">20</Entry><Entry key=\"mut.simple\">1</Entry><Entry key=\"crx.onepoint\">1</Entry></BitString>" +
+            "<Binary><Entry key=\"ubound\">5.12</Entry><Entry key=\"lbound\">-5.12</Entry><Entry key=\"precision\">3</Entry>" +
+            "<Entry key=\"dimension\">2</Entry><Entry key=\"crx.uniform\">1</Entry></Binary>" +
+            "<Tree><Entry key=\"functionset\">sin +</Entry><Entry key=\"terminalnset\">x</Entry><Entry key=\"crx.simple\">1</Entry>" +
+            "<Entry key=\"maxdepth\">5</Entry><Entry key=\"mindepth\">2</Entry></Tree>" +
+            "</Genotype>" +
+            "</Parameters>";
+
+        static string TempFile(string text)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        [Fact]
+        public void OpenedConfigurationIsSavedAgainWithTheSameEntries()
+        {
+            string saved = Path.GetTempFileName();
+            File.Delete(saved);
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Assert.True(form.OpenConfiguration(TempFile(Configuration)));
+                TabControl tabs = Find<TabControl>(form, "tabControlGenotypes");
+                Assert.Equal(new[] { "BitString", "Binary", "Tree" }, TabTitles(tabs));
+                Assert.Equal("-5.12", Find<TextBox>(tabs.TabPages[1], "textBoxLowerBound").Text);
+                Assert.True(Find<Control>(form, "controlRoulleteWheel1").Visible);
+                Assert.True(form.SaveConfiguration(saved));
+            }
+            XmlDocument doc = new XmlDocument();
+            doc.Load(saved);
+            Assert.Equal(Configuration, doc.DocumentElement.OuterXml);
+        }
+
+        [Fact]
+        public void RefusedSettingsOrFilesChangeNothing()
+        {
+            string saved = Path.GetTempFileName();
+            File.Delete(saved);
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                TabControl tabs = Find<TabControl>(form, "tabControlGenotypes");
+                Assert.Equal(1, Dialogs.CloseWhile(() => Assert.False(form.OpenConfiguration(TempFile("3 Motor stalled")))));
+                Assert.Equal(1, Dialogs.CloseWhile(() => Assert.False(form.OpenConfiguration(TempFile(Configuration.Replace("Tree", "Graph"))))));
+                Assert.Equal(0, tabs.TabCount);
+
+                Assert.True(form.OpenConfiguration(TempFile(Configuration)));
+                Find<TextBox>(tabs.TabPages[2], "textBoxMinDepth").Text = "7";
+                Assert.Equal(1, Dialogs.CloseWhile(() => Assert.False(form.SaveConfiguration(saved))));
+                Assert.False(File.Exists(saved));
             }
         }
     }
