@@ -30,12 +30,14 @@ namespace Seminar
         {
             this.buttonOpen = new System.Windows.Forms.Button();
             this.buttonSave = new System.Windows.Forms.Button();
+            this.buttonViewLog = new System.Windows.Forms.Button();
             this.panelAlgorithm1 = new Seminar.panelAlgorithm();
             this.controlRoulleteWheel1 = new Seminar.ControlRoulleteWheel();
             this.controlGenotype1 = new Seminar.controlGenotype();
             this.tabControlGenotypes = new System.Windows.Forms.TabControl();
             this.openFileDialogConfiguration = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialogConfiguration = new System.Windows.Forms.SaveFileDialog();
+            this.openFileDialogLog = new System.Windows.Forms.OpenFileDialog();
             this.SuspendLayout();
             // 
             // buttonOpen
@@ -57,6 +59,19 @@ namespace Seminar
             this.buttonSave.Text = "Save...";
             this.buttonSave.UseVisualStyleBackColor = true;
             this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
+            // 
+            // buttonViewLog
+            // 
+            this.buttonViewLog.Image = global::Seminar.Properties.Resources.LookingGlass2;
+            this.buttonViewLog.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.buttonViewLog.Location = new System.Drawing.Point(174, 12);
+            this.buttonViewLog.Name = "buttonViewLog";
+            this.buttonViewLog.Size = new System.Drawing.Size(90, 23);
+            this.buttonViewLog.TabIndex = 2;
+            this.buttonViewLog.Text = "View log";
+            this.buttonViewLog.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+            this.buttonViewLog.UseVisualStyleBackColor = true;
+            this.buttonViewLog.Click += new System.EventHandler(this.buttonViewLog_Click);
             // 
             // panelAlgorithm1
             // 
@@ -101,6 +116,10 @@ namespace Seminar
             this.saveFileDialogConfiguration.DefaultExt = "xml";
             this.saveFileDialogConfiguration.Filter = "XML files (*.xml)|*.xml|All files (*.*)|*.*";
             // 
+            // openFileDialogLog
+            // 
+            this.openFileDialogLog.Filter = "Log files (*.log;*.txt;*.xml)|*.log;*.txt;*.xml|All files (*.*)|*.*";
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -110,6 +129,7 @@ namespace Seminar
             this.Controls.Add(this.controlGenotype1);
             this.Controls.Add(this.controlRoulleteWheel1);
             this.Controls.Add(this.panelAlgorithm1);
+            this.Controls.Add(this.buttonViewLog);
             this.Controls.Add(this.buttonSave);
             this.Controls.Add(this.buttonOpen);
             this.Name = "Form1";
@@ -122,11 +142,13 @@ namespace Seminar
 
         private System.Windows.Forms.Button buttonOpen;
         private System.Windows.Forms.Button buttonSave;
+        private System.Windows.Forms.Button buttonViewLog;
         private Seminar.panelAlgorithm panelAlgorithm1;
         private Seminar.ControlRoulleteWheel controlRoulleteWheel1;
         private Seminar.controlGenotype controlGenotype1;
         private System.Windows.Forms.TabControl tabControlGenotypes;
         private System.Windows.Forms.OpenFileDialog openFileDialogConfiguration;
         private System.Windows.Forms.SaveFileDialog saveFileDialogConfiguration;
+        private System.Windows.Forms.OpenFileDialog openFileDialogLog;
     }
 }

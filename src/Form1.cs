@@ -6,8 +6,8 @@ using System.Xml;
 namespace Seminar
 {
     /*
-     * Main window: joins the algorithm and chromosome panels to their option panels, and saves and
-     * opens the parameter file
+     * Main window: joins the algorithm and chromosome panels to their option panels, saves and opens
+     * the parameter file, and opens the log viewer
      */
     public partial class Form1 : Form
     {
@@ -155,6 +155,16 @@ namespace Seminar
         {
             if (openFileDialogConfiguration.ShowDialog() == DialogResult.OK)
                 OpenConfiguration(openFileDialogConfiguration.FileName);
+        }
+
+        private void buttonViewLog_Click(object sender, EventArgs e)
+        {
+            if (openFileDialogLog.ShowDialog() != DialogResult.OK)
+                return;
+            // On a failed load the viewer has already told the user and closed itself.
+            FormLogViewer viewer = new FormLogViewer(openFileDialogLog.FileName);
+            if (viewer.Success)
+                viewer.Show();
         }
     }
 }

@@ -67,6 +67,7 @@ Success = false;
             try
             {
                 getMessagesFromFile(logFileName);
+                Success = true;
             }
             catch (Exception e)
             {
@@ -224,8 +225,10 @@ listView1.Size = new Size(this.Size.Width - 40, this.Size.Height - 125);
             label6.Location = new Point(label6.Location.X, this.Size.Height - 70);
             label7.Location = new Point(label7.Location.X, this.Size.Height - 70);
 
-            // A width of -2 makes the last column fill the space the list has left.
-            listView1.Columns[listView1.Columns.Count - 1].Width = -2;
+            // A width of -2 makes the last column fill the space the list has left. Under Mono this
+            // also runs inside InitializeComponent, before the constructor adds the columns.
+            if (listView1.Columns.Count > 0)
+                listView1.Columns[listView1.Columns.Count - 1].Width = -2;
         }
 
         private void FormLogViewer_FormClosed(object sender, FormClosedEventArgs e)

@@ -8,7 +8,7 @@ namespace Seminar.Tests
 {
     public class Form1Tests
     {
-        static T Find<T>(Control root, string name) where T : Control
+        internal static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
         }
@@ -73,7 +73,7 @@ namespace Seminar.Tests
             "</Genotype>" +
             "</Parameters>";
 
-        static string TempFile(string text)
+        internal static string TempFile(string text)
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, text);
