@@ -1,5 +1,4 @@
 using System.Globalization;
-using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -9,11 +8,6 @@ namespace Seminar.Tests
 {
     public class PanelXmlTests
     {
-        static void SetText(Control panel, string name, string text)
-        {
-            panel.Controls.Find(name, true).Single().Text = text;
-        }
-
         static string Entry(XmlElement parent, string key)
         {
             return ((XmlElement)parent.SelectSingleNode("Entry[@key='" + key + "']")).InnerText;
@@ -27,10 +21,10 @@ namespace Seminar.Tests
             try
             {
                 ControlBinary binary = new ControlBinary();
-                SetText(binary, "textBoxLowerBound", "-5.12");
-                SetText(binary, "textBoxUpperBound", "5.12");
-                SetText(binary, "textBoxPrecision", "3");
-                SetText(binary, "textBoxDimension", "2");
+                Form1Tests.Find<TextBox>(binary, "textBoxLowerBound").Text = "-5.12";
+                Form1Tests.Find<TextBox>(binary, "textBoxUpperBound").Text = "5.12";
+                Form1Tests.Find<TextBox>(binary, "textBoxPrecision").Text = "3";
+                Form1Tests.Find<TextBox>(binary, "textBoxDimension").Text = "2";
                 XmlDocument doc = new XmlDocument();
                 XmlElement elem = doc.CreateElement("Binary");
                 Assert.True(binary.ToXml(doc, elem));
@@ -49,7 +43,7 @@ namespace Seminar.Tests
             XmlDocument doc = new XmlDocument();
             doc.LoadXml("<Tree><Entry key=\"terminalnset\">x</Entry><Entry key=\"crx.simple\">0</Entry></Tree>");
             ControlTree tree = new ControlTree();
-            ((CheckBox)tree.Controls.Find("checkBoxSimpleCrx", true).Single()).Checked = true;
+            Form1Tests.Find<CheckBox>(tree, "checkBoxSimpleCrx").Checked = true;
             Assert.True(tree.FromXml(doc.DocumentElement));
             Assert.Equal(new[] { "x" }, tree.Terminators);
             Assert.True(tree.UseSimpleCrossover);
