@@ -107,8 +107,8 @@ namespace Seminar
             ubound.InnerText = UpperBound.ToString(numberInfo);
 
             // This check comes before any AppendChild, so a false return leaves parent with no
-            // entries from this panel.
-            if (UpperBound == LowerBound || Dimension == 0 || Precision == 0) return false;
+            // entries from this panel. A bound that does not parse (NaN) is refused too.
+            if (UpperBound == LowerBound || double.IsNaN(UpperBound) || double.IsNaN(LowerBound) || Dimension == 0 || Precision == 0) return false;
 
             XmlElement precision = xmlDoc.CreateElement("Entry");
             XmlAttribute precisionName = xmlDoc.CreateAttribute("key");
@@ -173,6 +173,8 @@ namespace Seminar
             // Only an element named "Binary" is read. Entries are matched by key, so their order
             // does not matter, and unknown keys are ignored.
             if (elem.Name != "Binary") return false;
+            // ToXml leaves unchecked options out, so every option starts unchecked here.
+            checkBoxSimpleMutation.Checked = checkBoxMixingMutation.Checked = checkBoxOnePointCrx.Checked = checkBoxUniformCrossover.Checked = false;
 
             foreach (XmlNode node in elem.ChildNodes)
             {
@@ -184,8 +186,7 @@ namespace Seminar
                 if (key == "ubound") textBoxUpperBound.Text = node.InnerText;
                 if (key == "precision") textBoxPrecision.Text = node.InnerText;
                 if (key == "dimension") textBoxDimension.Text = node.InnerText;
-                // A flag entry can only tick a checkbox. A missing entry, or text other than "1",
-                // leaves the checkbox as it was, so loading into a used panel keeps earlier ticks.
+                // A flag entry ticks its checkbox when its text is "1".
                 if (key == "mut.simple") if (node.InnerText == "1") checkBoxSimpleMutation.Checked = true;
                 if (key == "mut.mix") if (node.InnerText == "1") checkBoxMixingMutation.Checked = true;
                 if (key == "crx.onepoint") if (node.InnerText == "1") checkBoxOnePointCrx.Checked = true;

@@ -107,6 +107,8 @@ namespace Seminar
             // Only an element named "BitString" is read. Entries are matched by key in any order,
             // and unknown keys are ignored.
             if (elem.Name != "BitString") return false;
+            // ToXml leaves unchecked options out, so every option starts unchecked here.
+            checkBoxSimpleMutation.Checked = checkBoxMixingMutation.Checked = checkBoxOnePointCrx.Checked = checkBoxUniformCrossover.Checked = false;
 
             foreach (XmlNode node in elem.ChildNodes)
             {
@@ -122,8 +124,7 @@ namespace Seminar
                         } break;
                     case "mut.simple":
                         {
-                            // Flag entries only tick boxes. A missing entry, or text other than
-                            // "1", leaves the checkbox as it was.
+                            // A flag entry ticks its checkbox when its text is "1".
                             if(node.InnerText=="1")checkBoxSimpleMutation.Checked = true;
                         }break;
                     case "mut.mix":

@@ -68,6 +68,7 @@ namespace Seminar
 
         private void buttonAddGenotype_Click(object sender, EventArgs e)
         {
+            if (comboBoxFunctions.SelectedItem == null) return;
             if(!listBoxFunctionSet.Items.Contains(comboBoxFunctions.SelectedItem))
                 listBoxFunctionSet.Items.Add(comboBoxFunctions.SelectedItem);
         }
@@ -108,6 +109,7 @@ namespace Seminar
 
         private void buttonAddTerminal_Click(object sender, EventArgs e)
         {
+            if (comboBoxTerminal.SelectedItem == null) return;
             if(!listBoxTerminalSet.Items.Contains(comboBoxTerminal.SelectedItem))
                 listBoxTerminalSet.Items.Add(comboBoxTerminal.SelectedItem);
         }
@@ -205,6 +207,8 @@ namespace Seminar
         {
             if (elem.Name != "Tree")
                 return false;
+            // ToXml leaves unchecked options out, so both start unchecked here.
+            checkBoxPermutationMutation.Checked = checkBoxSimpleCrx.Checked = false;
 
             foreach (XmlNode child in elem.ChildNodes)
             {
@@ -226,21 +230,21 @@ namespace Seminar
                         break;
 
                     case "functionset":
-                        // Split items are added to whatever the list already holds rather than
-                        // replacing it.
+                        // Split items replace whatever the list held before.
                         String[] funcs = child.InnerText.Split(' ');
+                        listBoxFunctionSet.Items.Clear();
                         listBoxFunctionSet.Items.AddRange(funcs);
                         break;
 
                     case "terminalset":
                     case "terminalnset":
                         String[] terminators = child.InnerText.Split(' ');
+                        listBoxTerminalSet.Items.Clear();
                         listBoxTerminalSet.Items.AddRange(terminators);
                         break;
 
                     case "mut.permutation":
-                        // Only "1" checks the box. Any other value leaves its current state as it
-                        // is.
+                        // Only "1" checks the box.
                         if (child.InnerText == "1")
                             checkBoxPermutationMutation.Checked = true;
                         break;

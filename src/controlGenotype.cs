@@ -30,7 +30,7 @@ namespace Seminar
                 usedGenotypes.Add((string)o);
             }
             // Handlers get the index of the item just appended.
-            genotypesChanged(sender, listBox1.Items.Count-1);
+            genotypesChanged?.Invoke(sender, listBox1.Items.Count-1);
         }
         //List of genotypes currently held by the chromosome
         public List<String> Genotypes
@@ -43,8 +43,9 @@ namespace Seminar
          */
         public void AddGenotype(string gen)
         {
-            // Only the list box changes here; usedGenotypes is not rebuilt and no event is raised.
+            // The list box and usedGenotypes change here; no event is raised.
             listBox1.Items.Add(gen);
+            usedGenotypes.Add(gen);
         }
 
         public event GenotypesChangedHandler GenotypesChanged
@@ -66,7 +67,7 @@ namespace Seminar
                 usedGenotypes.Add((string)o);
             }
             // Handlers get the index the item had before removal.
-            genotypesChanged(sender, index);
+            genotypesChanged?.Invoke(sender, index);
         }
     }
 }

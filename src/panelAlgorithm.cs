@@ -21,13 +21,13 @@ namespace Seminar
 
         private void comboBoxSelectAlg_SelectedIndexChanged(object sender, EventArgs e)
         {
-            AlgorithmChanged(sender);
+            AlgorithmChanged?.Invoke(sender);
         }
 
         public void SetAlgorithm(String alg)
         {
             // Any other value, including null, selects SteadyStateTournament. Changing the
-            // selection raises AlgorithmChanged.
+            // selection raises AlgorithmChanged when a handler is subscribed.
             if(alg == "RouletteWheel")
                 comboBoxSelectAlg.SelectedIndex = 1;
             else

@@ -91,6 +91,7 @@ namespace Seminar.Tests
                 Assert.True(form.OpenConfiguration(TempFile(Configuration)));
                 TabControl tabs = Find<TabControl>(form, "tabControlGenotypes");
                 Assert.Equal(new[] { "BitString", "Binary", "Tree" }, TabTitles(tabs));
+                Assert.Equal(new[] { "BitString", "Binary", "Tree" }, Find<controlGenotype>(form, "controlGenotype1").Genotypes);
                 Assert.Equal("-5.12", Find<TextBox>(tabs.TabPages[1], "textBoxLowerBound").Text);
                 Assert.True(Find<Control>(form, "controlRoulleteWheel1").Visible);
                 Assert.True(form.SaveConfiguration(saved));

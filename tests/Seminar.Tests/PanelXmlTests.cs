@@ -14,7 +14,7 @@ namespace Seminar.Tests
         }
 
         [Fact]
-        public void BinaryBoundsAreWrittenWithAPointWhateverTheCulture()
+        public void BinaryBoundsAreWrittenWithAPointWhateverTheCultureAndABoundThatIsNotANumberIsRefused()
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
@@ -30,6 +30,11 @@ namespace Seminar.Tests
                 Assert.True(binary.ToXml(doc, elem));
                 Assert.Equal("-5.12", Entry(elem, "lbound"));
                 Assert.Equal("5.12", Entry(elem, "ubound"));
+
+                Form1Tests.Find<TextBox>(binary, "textBoxLowerBound").Text = "abc";
+                elem = doc.CreateElement("Binary");
+                Assert.False(binary.ToXml(doc, elem));
+                Assert.False(elem.HasChildNodes);
             }
             finally
             {
@@ -38,15 +43,56 @@ namespace Seminar.Tests
         }
 
         [Fact]
-        public void TreeReadsItsOwnTerminalKeyBackAndFlagsAreOnlyEverSet()
+        public void TreeLoadReplacesItsSetsAndFlagsAndReadsItsOwnTerminalKeyBack()
         {
             XmlDocument doc = new XmlDocument();
-            doc.LoadXml("<Tree><Entry key=\"terminalnset\">x</Entry><Entry key=\"crx.simple\">0</Entry></Tree>");
+            doc.LoadXml("<Tree><Entry key=\"functionset\">sin +</Entry><Entry key=\"terminalnset\">x</Entry><Entry key=\"crx.simple\">0</Entry></Tree>");
             ControlTree tree = new ControlTree();
             Form1Tests.Find<CheckBox>(tree, "checkBoxSimpleCrx").Checked = true;
+            Form1Tests.Find<CheckBox>(tree, "checkBoxPermutationMutation").Checked = true;
             Assert.True(tree.FromXml(doc.DocumentElement));
+            Assert.True(tree.FromXml(doc.DocumentElement));
+            Assert.Equal(new[] { "sin", "+" }, tree.Functions);
             Assert.Equal(new[] { "x" }, tree.Terminators);
-            Assert.True(tree.UseSimpleCrossover);
+            Assert.False(tree.UseSimpleCrossover);
+            Assert.False(tree.UsePermutationMutation);
+        }
+
+        [Fact]
+        public void BinaryAndBitStringLoadsUncheckTheOptionsTheFileLeavesOut()
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<Genotype><Binary><Entry key=\"crx.uniform\">1</Entry></Binary><BitString><Entry key=\"mut.mix\">1</Entry></BitString></Genotype>");
+            ControlBinary binary = new ControlBinary();
+            Form1Tests.Find<CheckBox>(binary, "checkBoxSimpleMutation").Checked = true;
+            Assert.True(binary.FromXml((XmlElement)doc.DocumentElement.ChildNodes[0]));
+            Assert.False(binary.UseSimpleMutation);
+            Assert.True(binary.UseUniformCrossover);
+
+            ControlBitString bitString = new ControlBitString();
+            Form1Tests.Find<CheckBox>(bitString, "checkBoxOnePointCrx").Checked = true;
+            Assert.True(bitString.FromXml((XmlElement)doc.DocumentElement.ChildNodes[1]));
+            Assert.False(bitString.UseOnePointCrossover);
+            Assert.True(bitString.UseMixingMutation);
+        }
+
+        [Fact]
+        public void PanelsWorkWithNothingChosenOrNoHandlerSubscribed()
+        {
+            panelAlgorithm algorithm = new panelAlgorithm();
+            algorithm.SetAlgorithm("RouletteWheel");
+            Assert.Equal("RouletteWheel", Form1Tests.Find<ComboBox>(algorithm, "comboBoxSelectAlg").SelectedItem);
+
+            controlGenotype chromosome = new controlGenotype();
+            Form1Tests.Find<ComboBox>(chromosome, "comboBoxGenotypes").SelectedItem = "Tree";
+            Form1Tests.Find<Button>(chromosome, "buttonAddGenotype").PerformClick();
+            Assert.Equal(new[] { "Tree" }, chromosome.Genotypes);
+
+            ControlTree tree = new ControlTree();
+            Form1Tests.Find<Button>(tree, "buttonAddGenotype").PerformClick();
+            Form1Tests.Find<Button>(tree, "buttonAddTerminal").PerformClick();
+            Assert.Empty(tree.Functions);
+            Assert.Empty(tree.Terminators);
         }
     }
 }
