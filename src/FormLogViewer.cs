@@ -21,7 +21,7 @@ namespace Seminar
             ListViewItem item = new ListViewItem();
             item.Text = msg.Level.ToString();
             // Levels must run 1 to 5: level 1 takes msgColors[0] and level 5 takes msgColors[4];
-            // any other level throws here.
+            // any other level throws here, and the constructor reports it as a failed load.
             item.BackColor = msgColors[msg.Level - 1];
             item.SubItems.Add(msg.Message);
             item.ToolTipText = msg.Message;
@@ -62,11 +62,13 @@ Success = false;
             // after messages is created.
             numericUpDownLevel.Value = 5;
 
-            // Any read or parse failure, such as a non-numeric level, shows one message and closes
-            // the form.
+            // Any read or parse failure, such as a non-numeric level or a level below 1, shows one
+            // message and closes the form.
             try
             {
                 getMessagesFromFile(logFileName);
+                // Level 5 is the highest, so every loaded message is shown at first.
+                ShowMessages(5, null);
                 Success = true;
             }
             catch (Exception e)
@@ -75,8 +77,6 @@ Success = false;
                 this.Close();
                 return;
             }
-            // Level 5 is the highest, so every loaded message is shown at first.
-            ShowMessages(5, null);
             ContextMenu menu = new ContextMenu();
             MenuItem copy = new MenuItem("Copy");
             copy.Click += listViewContextMenuClicked;
@@ -119,23 +119,29 @@ listView1.Items.Clear();
             string[] splitted;
             bool newStyle = false;
 
-            while ((message = textReader.ReadLine()) != null)
+            // The reader is closed even when a line fails to parse.
+            try
             {
-                if (message == "")
-                    continue;
-
-                if (message.Contains("<log>"))
+                while ((message = textReader.ReadLine()) != null)
                 {
-                    newStyle = true;
-                    break;
+                    if (message == "")
+                        continue;
+
+                    if (message.Contains("<log>"))
+                    {
+                        newStyle = true;
+                        break;
+                    }
+
+                    // A line with no space makes IndexOf return -1, and Substring then throws.
+                    int level = int.Parse(message.Substring(0, message.IndexOf(' ')));
+                    messages.Add(new LogMessage(level, message.Substring(message.IndexOf(' ') + 1)));
                 }
-
-                // A line with no space makes IndexOf return -1, and Substring then throws.
-                int level = int.Parse(message.Substring(0, message.IndexOf(' ')));
-                messages.Add(new LogMessage(level, message.Substring(message.IndexOf(' ') + 1)));
             }
-
-            textReader.Close();
+            finally
+            {
+                textReader.Close();
+            }
 
             if (newStyle)
             {
@@ -261,6 +267,12 @@ msgColors = new Color[5];
             }
             catch (Exception e)
             {
+                return;
+            }
+            // A file shorter than the five values, such as one cut off while written, is ignored.
+            if (fs.Length < msgColors.Length * 4)
+            {
+                fs.Close();
                 return;
             }
             BinaryReader br = new BinaryReader(fs);

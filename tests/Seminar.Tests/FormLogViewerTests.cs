@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -33,11 +34,35 @@ namespace Seminar.Tests
         }
 
         [Fact]
-        public void ALevelThatIsNotANumberLeavesSuccessFalse()
+        public void ALevelThatIsNotANumberOrBelowOneLeavesSuccessFalse()
         {
-            FormLogViewer viewer = null;
-            Assert.Equal(1, Dialogs.CloseWhile(() => viewer = new FormLogViewer(Form1Tests.TempFile("1 Start\nX broken\n"))));
-            Assert.False(viewer.Success);
+            foreach (string log in new[] { "1 Start\nX broken\n", "1 Start\n0 Below one\n" })
+            {
+                FormLogViewer viewer = null;
+                Assert.Equal(1, Dialogs.CloseWhile(() => viewer = new FormLogViewer(Form1Tests.TempFile(log))));
+                Assert.False(viewer.Success);
+            }
+        }
+
+        [Fact]
+        public void AColorsFileThatIsCutShortIsIgnored()
+        {
+            string saved = File.Exists("Colors") ? Path.GetTempFileName() : null;
+            if (saved != null) File.Copy("Colors", saved, true);
+            try
+            {
+                File.WriteAllBytes("Colors", new byte[7]);
+                using (FormLogViewer viewer = new FormLogViewer(Form1Tests.TempFile("1 Start\n")))
+                {
+                    Assert.True(viewer.Success);
+                    Assert.Equal(new[] { "Start" }, Rows(viewer));
+                }
+            }
+            finally
+            {
+                if (saved != null) File.Copy(saved, "Colors", true);
+                else File.Delete("Colors");
+            }
         }
     }
 }
