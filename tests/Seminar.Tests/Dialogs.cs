@@ -1,6 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Xunit;
+
+// CloseWhile closes every modal window in the process, so tests must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Seminar.Tests
 {
