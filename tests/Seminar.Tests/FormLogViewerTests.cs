@@ -47,8 +47,6 @@ namespace Seminar.Tests
         [Fact]
         public void AColorsFileThatIsCutShortIsIgnored()
         {
-            string saved = File.Exists("Colors") ? Path.GetTempFileName() : null;
-            if (saved != null) File.Copy("Colors", saved, true);
             try
             {
                 File.WriteAllBytes("Colors", new byte[7]);
@@ -60,8 +58,7 @@ namespace Seminar.Tests
             }
             finally
             {
-                if (saved != null) File.Copy(saved, "Colors", true);
-                else File.Delete("Colors");
+                File.Delete("Colors");
             }
         }
     }
