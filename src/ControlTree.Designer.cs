@@ -30,14 +30,14 @@ namespace Seminar
         {
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
-            this.buttonRemove = new System.Windows.Forms.Button();
-            this.buttonAddGenotype = new System.Windows.Forms.Button();
+            this.buttonRemoveFunction = new System.Windows.Forms.Button();
+            this.buttonAddFunction = new System.Windows.Forms.Button();
             this.comboBoxFunctions = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.listBoxFunctionSet = new System.Windows.Forms.ListBox();
             this.checkBoxSimpleCrx = new System.Windows.Forms.CheckBox();
             this.checkBoxPermutationMutation = new System.Windows.Forms.CheckBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonRemoveTerminal = new System.Windows.Forms.Button();
             this.buttonAddTerminal = new System.Windows.Forms.Button();
             this.comboBoxTerminal = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -64,25 +64,25 @@ namespace Seminar
             this.label2.TabIndex = 1;
             this.label2.Text = "Miimum Depth";
             // 
-            // buttonRemove
+            // buttonRemoveFunction
             // 
-            this.buttonRemove.Location = new System.Drawing.Point(189, 226);
-            this.buttonRemove.Name = "buttonRemove";
-            this.buttonRemove.Size = new System.Drawing.Size(134, 23);
-            this.buttonRemove.TabIndex = 6;
-            this.buttonRemove.Text = "Remove";
-            this.buttonRemove.UseVisualStyleBackColor = true;
-            this.buttonRemove.Click += new System.EventHandler(this.buttonRemove_Click);
+            this.buttonRemoveFunction.Location = new System.Drawing.Point(189, 226);
+            this.buttonRemoveFunction.Name = "buttonRemoveFunction";
+            this.buttonRemoveFunction.Size = new System.Drawing.Size(134, 23);
+            this.buttonRemoveFunction.TabIndex = 6;
+            this.buttonRemoveFunction.Text = "Remove";
+            this.buttonRemoveFunction.UseVisualStyleBackColor = true;
+            this.buttonRemoveFunction.Click += new System.EventHandler(this.buttonRemoveFunction_Click);
             // 
-            // buttonAddGenotype
+            // buttonAddFunction
             // 
-            this.buttonAddGenotype.Location = new System.Drawing.Point(18, 136);
-            this.buttonAddGenotype.Name = "buttonAddGenotype";
-            this.buttonAddGenotype.Size = new System.Drawing.Size(165, 23);
-            this.buttonAddGenotype.TabIndex = 4;
-            this.buttonAddGenotype.Text = "Add to FunctionSet";
-            this.buttonAddGenotype.UseVisualStyleBackColor = true;
-            this.buttonAddGenotype.Click += new System.EventHandler(this.buttonAddGenotype_Click);
+            this.buttonAddFunction.Location = new System.Drawing.Point(18, 136);
+            this.buttonAddFunction.Name = "buttonAddFunction";
+            this.buttonAddFunction.Size = new System.Drawing.Size(165, 23);
+            this.buttonAddFunction.TabIndex = 4;
+            this.buttonAddFunction.Text = "Add to FunctionSet";
+            this.buttonAddFunction.UseVisualStyleBackColor = true;
+            this.buttonAddFunction.Click += new System.EventHandler(this.buttonAddFunction_Click);
             // 
             // comboBoxFunctions
             // 
@@ -129,15 +129,15 @@ namespace Seminar
             this.checkBoxPermutationMutation.Text = "Permutation Mutation";
             this.checkBoxPermutationMutation.UseVisualStyleBackColor = true;
             // 
-            // button1
+            // buttonRemoveTerminal
             // 
-            this.button1.Location = new System.Drawing.Point(189, 412);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(134, 23);
-            this.button1.TabIndex = 10;
-            this.button1.Text = "Remove";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonRemoveTerminal.Location = new System.Drawing.Point(189, 412);
+            this.buttonRemoveTerminal.Name = "buttonRemoveTerminal";
+            this.buttonRemoveTerminal.Size = new System.Drawing.Size(134, 23);
+            this.buttonRemoveTerminal.TabIndex = 10;
+            this.buttonRemoveTerminal.Text = "Remove";
+            this.buttonRemoveTerminal.UseVisualStyleBackColor = true;
+            this.buttonRemoveTerminal.Click += new System.EventHandler(this.buttonRemoveTerminal_Click);
             // 
             // buttonAddTerminal
             // 
@@ -196,15 +196,15 @@ namespace Seminar
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.textBoxMinDepth);
             this.Controls.Add(this.textBoxMaxDepth);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.buttonRemoveTerminal);
             this.Controls.Add(this.buttonAddTerminal);
             this.Controls.Add(this.comboBoxTerminal);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.listBoxTerminalSet);
             this.Controls.Add(this.checkBoxSimpleCrx);
             this.Controls.Add(this.checkBoxPermutationMutation);
-            this.Controls.Add(this.buttonRemove);
-            this.Controls.Add(this.buttonAddGenotype);
+            this.Controls.Add(this.buttonRemoveFunction);
+            this.Controls.Add(this.buttonAddFunction);
             this.Controls.Add(this.comboBoxFunctions);
             this.Controls.Add(this.label3);
             this.Controls.Add(this.listBoxFunctionSet);
@@ -221,14 +221,14 @@ namespace Seminar
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Button buttonRemove;
-        private System.Windows.Forms.Button buttonAddGenotype;
+        private System.Windows.Forms.Button buttonRemoveFunction;
+        private System.Windows.Forms.Button buttonAddFunction;
         private System.Windows.Forms.ComboBox comboBoxFunctions;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ListBox listBoxFunctionSet;
         private System.Windows.Forms.CheckBox checkBoxSimpleCrx;
         private System.Windows.Forms.CheckBox checkBoxPermutationMutation;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonRemoveTerminal;
         private System.Windows.Forms.Button buttonAddTerminal;
         private System.Windows.Forms.ComboBox comboBoxTerminal;
         private System.Windows.Forms.Label label4;

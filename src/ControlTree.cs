@@ -66,7 +66,7 @@ namespace Seminar
 
 
 
-        private void buttonAddGenotype_Click(object sender, EventArgs e)
+        private void buttonAddFunction_Click(object sender, EventArgs e)
         {
             if (comboBoxFunctions.SelectedItem == null) return;
             if(!listBoxFunctionSet.Items.Contains(comboBoxFunctions.SelectedItem))
@@ -74,7 +74,7 @@ namespace Seminar
         }
 
 
-        private void buttonRemove_Click(object sender, EventArgs e)
+        private void buttonRemoveFunction_Click(object sender, EventArgs e)
         {
             if (listBoxFunctionSet.SelectedIndex == -1)
                 return;
@@ -86,24 +86,24 @@ namespace Seminar
         {
             get
             {
-                List<String> genos = new List<string>();
-                foreach (String geno in listBoxFunctionSet.Items)
+                List<String> functions = new List<string>();
+                foreach (String function in listBoxFunctionSet.Items)
                 {
-                    genos.Add(geno);
+                    functions.Add(function);
                 }
-                return genos;
+                return functions;
             }
         }
-        public List<String> Terminators
+        public List<String> Terminals
         {
             get
             {
-                List<String> genos = new List<string>();
-                foreach (String geno in listBoxTerminalSet.Items)
+                List<String> terminals = new List<string>();
+                foreach (String terminal in listBoxTerminalSet.Items)
                 {
-                    genos.Add(geno);
+                    terminals.Add(terminal);
                 }
-                return genos;
+                return terminals;
             }
         }
 
@@ -114,7 +114,7 @@ namespace Seminar
                 listBoxTerminalSet.Items.Add(comboBoxTerminal.SelectedItem);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonRemoveTerminal_Click(object sender, EventArgs e)
         {
             if (listBoxTerminalSet.SelectedIndex == -1)
                 return;
@@ -126,21 +126,21 @@ namespace Seminar
 
         public bool ToXml(XmlDocument xmlDoc, XmlElement parent)
         {
-            XmlElement elem = xmlDoc.CreateElement("Entry");
+            XmlElement maxDepthElem = xmlDoc.CreateElement("Entry");
             XmlAttribute attr = xmlDoc.CreateAttribute("key");
             attr.Value = "maxdepth";
-            elem.SetAttributeNode(attr);
-            elem.InnerText = MaxDepth.ToString(); 
+            maxDepthElem.SetAttributeNode(attr);
+            maxDepthElem.InnerText = MaxDepth.ToString(); 
             
-            XmlElement elem2 = xmlDoc.CreateElement("Entry");
+            XmlElement minDepthElem = xmlDoc.CreateElement("Entry");
             attr = xmlDoc.CreateAttribute("key");
             attr.Value = "mindepth";
-            elem2.SetAttributeNode(attr);
-            elem2.InnerText = MinDepth.ToString();
+            minDepthElem.SetAttributeNode(attr);
+            minDepthElem.InnerText = MinDepth.ToString();
 
             // Nothing has been appended yet, so a rejected save leaves parent untouched. For
             // example, max 5 and min 7, or an empty terminal set, returns false.
-            if (MaxDepth == 0 || MaxDepth < MinDepth || Functions.Count == 0 || Terminators.Count == 0)
+            if (MaxDepth == 0 || MaxDepth < MinDepth || Functions.Count == 0 || Terminals.Count == 0)
                 return false;
             if (Functions.Count != 0)
             {         
@@ -161,45 +161,45 @@ namespace Seminar
 
             if (listBoxTerminalSet.Items.Count != 0)
             {
-                XmlElement TerminalNode = xmlDoc.CreateElement("Entry");
+                XmlElement terminalNode = xmlDoc.CreateElement("Entry");
                 attr = xmlDoc.CreateAttribute("key");
                 // This key is written as is, and FromXml accepts it alongside "terminalset".
                 attr.Value = "terminalnset";
-                TerminalNode.SetAttributeNode(attr);
-                TerminalNode.InnerText = listBoxTerminalSet.Items[0] as String;
+                terminalNode.SetAttributeNode(attr);
+                terminalNode.InnerText = listBoxTerminalSet.Items[0] as String;
 
                 for (int i = 1; i < listBoxTerminalSet.Items.Count; i++)
                 {
-                    TerminalNode.InnerText += " " + (listBoxTerminalSet.Items[i] as String);
+                    terminalNode.InnerText += " " + (listBoxTerminalSet.Items[i] as String);
                 }
-                parent.AppendChild(TerminalNode);
+                parent.AppendChild(terminalNode);
             }
 
             if (UsePermutationMutation)
             {
-                XmlElement PermutatationNode = xmlDoc.CreateElement("Entry");
+                XmlElement permutationNode = xmlDoc.CreateElement("Entry");
                 attr = xmlDoc.CreateAttribute("key");
                 attr.Value = "mut.permutation";
-                PermutatationNode.SetAttributeNode(attr);
-                PermutatationNode.InnerText = "1";
+                permutationNode.SetAttributeNode(attr);
+                permutationNode.InnerText = "1";
 
-                parent.AppendChild(PermutatationNode);
+                parent.AppendChild(permutationNode);
             }
             if (UseSimpleCrossover)
             {
-                XmlElement crxsimpleNode = xmlDoc.CreateElement("Entry");
+                XmlElement crxSimpleNode = xmlDoc.CreateElement("Entry");
                 attr = xmlDoc.CreateAttribute("key");
                 attr.Value = "crx.simple";
-                crxsimpleNode.SetAttributeNode(attr);
-                crxsimpleNode.InnerText = "1";
+                crxSimpleNode.SetAttributeNode(attr);
+                crxSimpleNode.InnerText = "1";
 
-                parent.AppendChild(crxsimpleNode);
+                parent.AppendChild(crxSimpleNode);
             }
 
 
            // The depth entries are appended after the sets and flags.
-           parent.AppendChild(elem);
-           parent.AppendChild(elem2);
+           parent.AppendChild(maxDepthElem);
+           parent.AppendChild(minDepthElem);
             return true;
         }
 
@@ -238,9 +238,9 @@ namespace Seminar
 
                     case "terminalset":
                     case "terminalnset":
-                        String[] terminators = child.InnerText.Split(' ');
+                        String[] terminals = child.InnerText.Split(' ');
                         listBoxTerminalSet.Items.Clear();
-                        listBoxTerminalSet.Items.AddRange(terminators);
+                        listBoxTerminalSet.Items.AddRange(terminals);
                         break;
 
                     case "mut.permutation":

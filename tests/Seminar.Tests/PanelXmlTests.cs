@@ -53,7 +53,7 @@ namespace Seminar.Tests
             Assert.True(tree.FromXml(doc.DocumentElement));
             Assert.True(tree.FromXml(doc.DocumentElement));
             Assert.Equal(new[] { "sin", "+" }, tree.Functions);
-            Assert.Equal(new[] { "x" }, tree.Terminators);
+            Assert.Equal(new[] { "x" }, tree.Terminals);
             Assert.False(tree.UseSimpleCrossover);
             Assert.False(tree.UsePermutationMutation);
         }
@@ -89,10 +89,10 @@ namespace Seminar.Tests
             Assert.Equal(new[] { "Tree" }, chromosome.Genotypes);
 
             ControlTree tree = new ControlTree();
-            Form1Tests.Find<Button>(tree, "buttonAddGenotype").PerformClick();
+            Form1Tests.Find<Button>(tree, "buttonAddFunction").PerformClick();
             Form1Tests.Find<Button>(tree, "buttonAddTerminal").PerformClick();
             Assert.Empty(tree.Functions);
-            Assert.Empty(tree.Terminators);
+            Assert.Empty(tree.Terminals);
         }
     }
 }
