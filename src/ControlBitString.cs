@@ -50,16 +50,16 @@ namespace Seminar
         {
             // Writes the size and each checked option as an Entry element under parent, with each
             // option's text set to "1". Unchecked options are left out.
-            XmlElement lbound = xmlDoc.CreateElement("Entry");
+            XmlElement size = xmlDoc.CreateElement("Entry");
             XmlAttribute sizeName = xmlDoc.CreateAttribute("key");
             sizeName.Value = "size";
-            lbound.SetAttributeNode(sizeName);
-            lbound.InnerText = SizeBits.ToString();
+            size.SetAttributeNode(sizeName);
+            size.InnerText = SizeBits.ToString();
 
             // Checked before anything is appended, so a false return leaves parent unchanged.
             if (SizeBits == 0) return false;
 
-            parent.AppendChild(lbound);
+            parent.AppendChild(size);
             if (checkBoxMixingMutation.Checked)
             {
                 XmlElement mutMix = xmlDoc.CreateElement("Entry");

@@ -15,7 +15,7 @@ namespace Seminar
         /// Both fields are reused as out targets by the property getters and hold the last parse
         /// result.
         /// </summary>
-        int selectionPresure;
+        int selectionPressure;
         double crossoverProbability;
         NumberFormatInfo numberInfo;//for decimal format
         public ControlRoulleteWheel()
@@ -29,7 +29,7 @@ namespace Seminar
             get
             {
                 // -1 marks text that is not an integer; ToXml refuses any negative value.
-                if (Int32.TryParse(textBoxSelPressure.Text, out selectionPresure)) return selectionPresure;
+                if (Int32.TryParse(textBoxSelPressure.Text, out selectionPressure)) return selectionPressure;
                 else return -1;
             }
         }

@@ -33,7 +33,7 @@ namespace Seminar
             this.buttonAddGenotype = new System.Windows.Forms.Button();
             this.comboBoxGenotypes = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.listBoxUsedGenotypes = new System.Windows.Forms.ListBox();
             this.panelGenotype.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -43,7 +43,7 @@ namespace Seminar
             this.panelGenotype.Controls.Add(this.buttonAddGenotype);
             this.panelGenotype.Controls.Add(this.comboBoxGenotypes);
             this.panelGenotype.Controls.Add(this.label1);
-            this.panelGenotype.Controls.Add(this.listBox1);
+            this.panelGenotype.Controls.Add(this.listBoxUsedGenotypes);
             this.panelGenotype.Location = new System.Drawing.Point(-17, 10);
             this.panelGenotype.Name = "panelGenotype";
             this.panelGenotype.Size = new System.Drawing.Size(365, 203);
@@ -86,13 +86,13 @@ namespace Seminar
             this.label1.TabIndex = 1;
             this.label1.Text = "Used genotypes";
             // 
-            // listBox1
+            // listBoxUsedGenotypes
             // 
-            this.listBox1.FormattingEnabled = true;
-            this.listBox1.Location = new System.Drawing.Point(191, 38);
-            this.listBox1.Name = "listBox1";
-            this.listBox1.Size = new System.Drawing.Size(134, 121);
-            this.listBox1.TabIndex = 3;
+            this.listBoxUsedGenotypes.FormattingEnabled = true;
+            this.listBoxUsedGenotypes.Location = new System.Drawing.Point(191, 38);
+            this.listBoxUsedGenotypes.Name = "listBoxUsedGenotypes";
+            this.listBoxUsedGenotypes.Size = new System.Drawing.Size(134, 121);
+            this.listBoxUsedGenotypes.TabIndex = 3;
             // 
             // controlGenotype
             // 
@@ -113,7 +113,7 @@ namespace Seminar
         private System.Windows.Forms.Button buttonAddGenotype;
         private System.Windows.Forms.ComboBox comboBoxGenotypes;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ListBox listBox1;
+        private System.Windows.Forms.ListBox listBoxUsedGenotypes;
         private System.Windows.Forms.Button buttonRemove;
     }
 }

@@ -22,15 +22,15 @@ namespace Seminar
         private void buttonAddGenotype_Click(object sender, EventArgs e)
         {
             if (comboBoxGenotypes.SelectedItem == null) return;
-            listBox1.Items.Add(comboBoxGenotypes.SelectedItem);
+            listBoxUsedGenotypes.Items.Add(comboBoxGenotypes.SelectedItem);
             // Rebuilt from the list box so it keeps the same order and count.
             usedGenotypes.Clear();
-            foreach (object o in listBox1.Items)
+            foreach (object o in listBoxUsedGenotypes.Items)
             {
                 usedGenotypes.Add((string)o);
             }
             // Handlers get the index of the item just appended.
-            genotypesChanged?.Invoke(sender, listBox1.Items.Count-1);
+            genotypesChanged?.Invoke(sender, listBoxUsedGenotypes.Items.Count-1);
         }
         //List of genotypes currently held by the chromosome
         public List<String> Genotypes
@@ -44,7 +44,7 @@ namespace Seminar
         public void AddGenotype(string gen)
         {
             // The list box and usedGenotypes change here; no event is raised.
-            listBox1.Items.Add(gen);
+            listBoxUsedGenotypes.Items.Add(gen);
             usedGenotypes.Add(gen);
         }
 
@@ -58,11 +58,11 @@ namespace Seminar
          */
         private void buttonRemove_Click(object sender, EventArgs e)
         {
-            int index = listBox1.SelectedIndex;
+            int index = listBoxUsedGenotypes.SelectedIndex;
             if (index == -1) return;
-            listBox1.Items.RemoveAt(index);
+            listBoxUsedGenotypes.Items.RemoveAt(index);
             usedGenotypes.Clear();
-            foreach (object o in listBox1.Items)
+            foreach (object o in listBoxUsedGenotypes.Items)
             {
                 usedGenotypes.Add((string)o);
             }

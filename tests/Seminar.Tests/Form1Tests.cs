@@ -51,7 +51,7 @@ namespace Seminar.Tests
 
                 remove.PerformClick();
                 Assert.Equal(4, tabs.TabCount);
-                Find<ListBox>(chromosome, "listBox1").SelectedIndex = 1;
+                Find<ListBox>(chromosome, "listBoxUsedGenotypes").SelectedIndex = 1;
                 remove.PerformClick();
 
                 Assert.Equal(new[] { "BitString", "Tree", "BitString" }, TabTitles(tabs));
