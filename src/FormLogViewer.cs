@@ -37,12 +37,12 @@ namespace Seminar
         public FormLogViewer(string logFileName)
         {
 
-Success = false;
+            Success = false;
             InitializeComponent();
 
             // Runs after InitializeComponent because it paints the level buttons, and before any
             // row is built because rows read msgColors.
-            FormLogViewer_Load();
+            LoadColors();
 
             messages = new List<LogMessage>();
 
@@ -71,7 +71,7 @@ Success = false;
                 ShowMessages(5, null);
                 Success = true;
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 MessageBox.Show("Cannot open log");
                 this.Close();
@@ -91,7 +91,7 @@ Success = false;
         private void ShowMessages(int level, string searchString)
         {
 
-listView1.Items.Clear();
+            listView1.Items.Clear();
             foreach (LogMessage msg in messages)
             {
                 if (msg.Level <= level)
@@ -116,7 +116,6 @@ listView1.Items.Clear();
         {
             TextReader textReader = new StreamReader(filepath);
             string message;
-            string[] splitted;
             bool newStyle = false;
 
             // The reader is closed even when a line fails to parse.
@@ -183,7 +182,7 @@ listView1.Items.Clear();
         private void FilterChanged(object sender, EventArgs e)
         {
 
-ShowMessages((int)numericUpDownLevel.Value, textBoxFilter.Text);
+            ShowMessages((int)numericUpDownLevel.Value, textBoxFilter.Text);
         }
 
         private void listViewContextMenuClicked(object sender, EventArgs e)
@@ -216,8 +215,8 @@ ShowMessages((int)numericUpDownLevel.Value, textBoxFilter.Text);
         private void FormLogViewer_Resize(object sender, EventArgs e)
         {
 
-// The list fills the form minus fixed margins for the filter bar above and the colour row below.
-listView1.Size = new Size(this.Size.Width - 40, this.Size.Height - 125);
+            // The list fills the form minus fixed margins for the filter bar above and the colour row below.
+            listView1.Size = new Size(this.Size.Width - 40, this.Size.Height - 125);
 
             buttonLv1.Location = new Point(buttonLv1.Location.X, this.Size.Height - 70);
             buttonLv2.Location = new Point(buttonLv2.Location.X, this.Size.Height - 70);
@@ -241,20 +240,20 @@ listView1.Size = new Size(this.Size.Width - 40, this.Size.Height - 125);
         {
             // The file name has no directory, so it resolves against the current working
             // directory. It holds five 4-byte ARGB values in level order, 20 bytes, the layout
-            // FormLogViewer_Load reads back.
+            // LoadColors reads back.
             FileStream fs = new FileStream("Colors", FileMode.Create);
             BinaryWriter wr = new BinaryWriter(fs);
             for (int i = 0; i < msgColors.Length; i++)
-            wr.Write(msgColors[i].ToArgb());
+                wr.Write(msgColors[i].ToArgb());
             wr.Close();
             fs.Close();
         }
 
-        private void FormLogViewer_Load()
+        private void LoadColors()
         {
-// With no Colors file every level defaults to Aquamarine and the buttons keep their designer
-// colour.
-msgColors = new Color[5];
+            // With no Colors file every level defaults to Aquamarine and the buttons keep their designer
+            // colour.
+            msgColors = new Color[5];
             for (int i = 0; i < msgColors.Length; i++)
             {
                 msgColors[i] = Color.Aquamarine;
@@ -265,7 +264,7 @@ msgColors = new Color[5];
             {
                 fs = new FileStream("Colors", FileMode.Open);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return;
             }
@@ -312,7 +311,7 @@ msgColors = new Color[5];
         /// </summary>
         private void InitializeComponent()
         {
-this.components = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.textBoxFilter = new System.Windows.Forms.TextBox();
             this.numericUpDownLevel = new System.Windows.Forms.NumericUpDown();
             this.listView1 = new System.Windows.Forms.ListView();
@@ -524,7 +523,7 @@ this.components = new System.ComponentModel.Container();
             ((System.ComponentModel.ISupportInitialize)(this.logMessageBindingSource)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
-}
+        }
         #endregion
 
         private TextBox textBoxFilter;
